@@ -67,4 +67,21 @@ namespace Org.Slf4j
 		bool Remove(global::Org.Slf4j.IMarker? p0);
 
 	}
+
+	[global::Android.Runtime.Register("org/slf4j/Marker", DoNotGenerateAcw = true)]
+	internal partial class IMarkerInvoker : global::Java.Lang.Object, IMarker
+	{
+		public IMarkerInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+		IntPtr Id(string name, string signature) => JNIEnv.GetMethodID(JNIEnv.GetObjectClass(Handle), name, signature);
+		public bool HasChildren => JNIEnv.CallBooleanMethod(Handle, Id("hasChildren", "()Z"));
+		public bool HasReferences => JNIEnv.CallBooleanMethod(Handle, Id("hasReferences", "()Z"));
+		public string? Name => JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, Id("getName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+		public void Add(IMarker? p0) => JNIEnv.CallVoidMethod(Handle, Id("add", "(Lorg/slf4j/Marker;)V"), new JValue(p0));
+		public bool Contains(string? p0) => JNIEnv.CallBooleanMethod(Handle, Id("contains", "(Ljava/lang/String;)Z"), new JValue(JNIEnv.NewString(p0)));
+		public bool Contains(IMarker? p0) => JNIEnv.CallBooleanMethod(Handle, Id("contains", "(Lorg/slf4j/Marker;)Z"), new JValue(p0));
+		public bool Equals(global::Java.Lang.Object? p0) => JNIEnv.CallBooleanMethod(Handle, Id("equals", "(Ljava/lang/Object;)Z"), new JValue(p0));
+		public override int GetHashCode() => JNIEnv.CallIntMethod(Handle, Id("hashCode", "()I"));
+		public global::Java.Util.IIterator? Iterator() => GetObject<global::Java.Util.IIterator>(JNIEnv.CallObjectMethod(Handle, Id("iterator", "()Ljava/util/Iterator;")), JniHandleOwnership.TransferLocalRef);
+		public bool Remove(IMarker? p0) => JNIEnv.CallBooleanMethod(Handle, Id("remove", "(Lorg/slf4j/Marker;)Z"), new JValue(p0));
+	}
 }

@@ -26,4 +26,15 @@ namespace Org.Slf4j
 		global::Org.Slf4j.IMarker? GetMarker(string? p0);
 
 	}
+
+	[global::Android.Runtime.Register("org/slf4j/IMarkerFactory", DoNotGenerateAcw = true)]
+	internal partial class IMarkerFactoryInvoker : global::Java.Lang.Object, IMarkerFactory
+	{
+		public IMarkerFactoryInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+		IntPtr Id(string name, string signature) => JNIEnv.GetMethodID(JNIEnv.GetObjectClass(Handle), name, signature);
+		public bool DetachMarker(string? p0) => JNIEnv.CallBooleanMethod(Handle, Id("detachMarker", "(Ljava/lang/String;)Z"), new JValue(JNIEnv.NewString(p0)));
+		public bool Exists(string? p0) => JNIEnv.CallBooleanMethod(Handle, Id("exists", "(Ljava/lang/String;)Z"), new JValue(JNIEnv.NewString(p0)));
+		public IMarker? GetDetachedMarker(string? p0) => GetObject<IMarker>(JNIEnv.CallObjectMethod(Handle, Id("getDetachedMarker", "(Ljava/lang/String;)Lorg/slf4j/Marker;"), new JValue(JNIEnv.NewString(p0))), JniHandleOwnership.TransferLocalRef);
+		public IMarker? GetMarker(string? p0) => GetObject<IMarker>(JNIEnv.CallObjectMethod(Handle, Id("getMarker", "(Ljava/lang/String;)Lorg/slf4j/Marker;"), new JValue(JNIEnv.NewString(p0))), JniHandleOwnership.TransferLocalRef);
+	}
 }
