@@ -12,4 +12,11 @@ namespace Org.Slf4j
 		global::Org.Slf4j.ILogger GetLogger(string? p0);
 
 	}
+
+	[global::Android.Runtime.Register("org/slf4j/ILoggerFactory", DoNotGenerateAcw = true)]
+	internal partial class ILoggerFactoryInvoker : global::Java.Lang.Object, ILoggerFactory
+	{
+		public ILoggerFactoryInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+		public ILogger GetLogger(string? p0) => GetObject<ILogger>(JNIEnv.CallObjectMethod(Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(Handle), "getLogger", "(Ljava/lang/String;)Lorg/slf4j/Logger;"), new JValue(JNIEnv.NewString(p0))), JniHandleOwnership.TransferLocalRef)!;
+	}
 }

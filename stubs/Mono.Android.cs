@@ -90,6 +90,16 @@ namespace Android.Runtime
 
 		public static IntPtr NewString(string? text) => text == null ? 0 : Call(167, Utf8(text));
 
+		public static IntPtr NewArray<T>(T[]? array)
+		{
+			if (array == null)
+				return 0;
+			var result = Call(172, array.Length, FindClass("java/lang/Object"));
+			for (var i = 0; i < array.Length; i++)
+				Call(174, result, i, (array[i] as IJavaObject)?.Handle ?? 0);
+			return result;
+		}
+
 		public static string? GetString(IntPtr value, JniHandleOwnership transfer)
 		{
 			if (value == 0)

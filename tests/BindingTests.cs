@@ -1,4 +1,5 @@
 using Org.Slf4j;
+using Org.Slf4j.Spi;
 
 public class BindingTests
 {
@@ -39,5 +40,15 @@ public class BindingTests
 		Assert.True(a.Remove(b));
 		Assert.False(a.Contains("b"));
 		Assert.Equal("A null value cannot be added to a Marker as reference.", Assert.Throws<Java.Lang.Throwable>(() => a.Add(null)).Message);
+	}
+
+	[Fact]
+	public void BinderGivesLocationAwareLoggers()
+	{
+		var binder = New<ILoggerFactoryBinder>("org/slf4j/impl/StaticLoggerBinder");
+		Assert.Equal("org.slf4j.impl.JDK14LoggerFactory", binder.LoggerFactoryClassStr);
+		var logger = Java.Lang.Object.GetObject<ILocationAwareLogger>(binder.LoggerFactory.GetLogger("tests").Handle, JniHandleOwnership.DoNotTransfer)!;
+		logger.Log(null, null, ILocationAwareLogger.InfoInt, "logged", null, null);
+		Assert.Equal("Level number 99 is not recognized.", Assert.Throws<Java.Lang.Throwable>(() => logger.Log(null, null, 99, "m", null, null)).Message);
 	}
 }

@@ -35,4 +35,11 @@ namespace Org.Slf4j.Spi
 		void Log(global::Org.Slf4j.IMarker? p0, string? p1, int p2, string? p3, global::Java.Lang.Object?[]? p4, global::Java.Lang.Throwable? p5);
 
 	}
+
+	[global::Android.Runtime.Register("org/slf4j/spi/LocationAwareLogger", DoNotGenerateAcw = true)]
+	internal partial class ILocationAwareLoggerInvoker : global::Java.Lang.Object, ILocationAwareLogger
+	{
+		public ILocationAwareLoggerInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+		public void Log(IMarker? p0, string? p1, int p2, string? p3, global::Java.Lang.Object?[]? p4, global::Java.Lang.Throwable? p5) => JNIEnv.CallVoidMethod(Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(Handle), "log", "(Lorg/slf4j/Marker;Ljava/lang/String;ILjava/lang/String;[Ljava/lang/Object;Ljava/lang/Throwable;)V"), new JValue(p0), new JValue(JNIEnv.NewString(p1)), new JValue(p2), new JValue(JNIEnv.NewString(p3)), new JValue(JNIEnv.NewArray(p4)), new JValue(p5));
+	}
 }

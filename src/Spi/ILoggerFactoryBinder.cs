@@ -18,4 +18,13 @@ namespace Org.Slf4j.Spi
 			[global::Android.Runtime.Register("getLoggerFactoryClassStr", "()Ljava/lang/String;", "GetGetLoggerFactoryClassStrHandler:Org.Slf4j.Spi.ILoggerFactoryBinderInvoker, SLF4J.API")] get;
 		}
 	}
+
+	[global::Android.Runtime.Register("org/slf4j/spi/LoggerFactoryBinder", DoNotGenerateAcw = true)]
+	internal partial class ILoggerFactoryBinderInvoker : global::Java.Lang.Object, ILoggerFactoryBinder
+	{
+		public ILoggerFactoryBinderInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+		IntPtr Id(string name, string signature) => JNIEnv.GetMethodID(JNIEnv.GetObjectClass(Handle), name, signature);
+		public ILoggerFactory LoggerFactory => GetObject<ILoggerFactory>(JNIEnv.CallObjectMethod(Handle, Id("getLoggerFactory", "()Lorg/slf4j/ILoggerFactory;")), JniHandleOwnership.TransferLocalRef)!;
+		public string? LoggerFactoryClassStr => JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, Id("getLoggerFactoryClassStr", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+	}
 }
