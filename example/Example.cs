@@ -2,7 +2,7 @@
 using Android.Runtime;
 using Org.Slf4j.Spi;
 
-// The host's part: hand the binding slf4j-jdk14's binder, created in Java.
+// As the host does, hand the binding slf4j-jdk14's binder.
 var type = JNIEnv.FindClass("org/slf4j/impl/StaticLoggerBinder");
 var binder = Java.Lang.Object.GetObject<ILoggerFactoryBinder>(JNIEnv.NewObject(type, JNIEnv.GetMethodID(type, "<init>", "()V")), JniHandleOwnership.TransferLocalRef)!;
 var logger = binder.LoggerFactory.GetLogger(args[0]);

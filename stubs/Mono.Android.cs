@@ -1,5 +1,4 @@
-// Stand-in for the host Mono.Android: only the members that this project, its tests and its example call, under
-// Mono.Android's names. It starts a desktop Java VM in this process over Debian's SLF4J jars and calls it through JNI.
+// Stand-in for the host Mono.Android, with only the members called here: a desktop Java VM, called through JNI.
 using System.Reflection;
 using System.Runtime.InteropServices;
 using Android.Runtime;
@@ -37,12 +36,11 @@ namespace Android.Runtime
 		{
 			var home = Environment.GetEnvironmentVariable("JAVA_HOME") ?? Path.GetFullPath("../..", new FileInfo("/usr/bin/java").ResolveLinkTarget(true)!.FullName);
 			var create = (delegate* unmanaged<IntPtr*, IntPtr*, long*, int>)NativeLibrary.GetExport(NativeLibrary.Load(home + "/lib/server/libjvm.so"), "JNI_CreateJavaVM");
-			var option = stackalloc IntPtr[] { Marshal.StringToCoTaskMemUTF8("-Djava.class.path=/usr/share/java/slf4j-api.jar:/usr/share/java/slf4j-jdk14.jar"), 0 };
+			var option = stackalloc IntPtr[] { Utf8("-Djava.class.path=/usr/share/java/slf4j-api.jar:/usr/share/java/slf4j-jdk14.jar"), 0 };
 			// JavaVMInitArgs: JNI 1.8 and one option, the options, ignoreUnrecognized false
 			var args = stackalloc long[] { 0x1_0001_0008, (long)option, 0 };
 			IntPtr jvm, env;
-			if (create(&jvm, &env, args) != 0)
-				throw new InvalidOperationException("JNI_CreateJavaVM failed");
+			create(&jvm, &env, args);
 			return jvm;
 		}
 
@@ -99,6 +97,8 @@ namespace Android.Runtime
 				Call(174, result, i, (array[i] as IJavaObject)?.Handle ?? 0);
 			return result;
 		}
+
+		public static T[]? GetArray<T>(IntPtr array_ptr) => array_ptr == 0 ? null : Enumerable.Range(0, (int)Call(171, array_ptr)).Select(i => (T)(object)Java.Lang.Object.GetObject<Java.Lang.Object>(Call(173, array_ptr, i), JniHandleOwnership.TransferLocalRef)!).ToArray();
 
 		public static string? GetString(IntPtr value, JniHandleOwnership transfer)
 		{

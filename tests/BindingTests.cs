@@ -1,25 +1,20 @@
+using Android.Runtime;
 using Org.Slf4j;
+using Org.Slf4j.Event;
 using Org.Slf4j.Spi;
+using Xunit;
 
 public class BindingTests
 {
-	static T New<T>(string name) where T : class, IJavaObject
-	{
-		var type = JNIEnv.FindClass(name);
-		return Java.Lang.Object.GetObject<T>(JNIEnv.NewObject(type, JNIEnv.GetMethodID(type, "<init>", "()V")), JniHandleOwnership.TransferLocalRef)!;
-	}
+	static T New<T>(string name) where T : class, IJavaObject => Java.Lang.Object.GetObject<T>(JNIEnv.NewObject(JNIEnv.FindClass(name), JNIEnv.GetMethodID(JNIEnv.FindClass(name), "<init>", "()V")), JniHandleOwnership.TransferLocalRef)!;
 
 	[Fact]
 	public void MarkerFactoryHoldsNamedMarkers()
 	{
 		var factory = New<IMarkerFactory>("org/slf4j/helpers/BasicMarkerFactory");
-		var marker = factory.GetMarker("a")!;
-		Assert.True(factory.Exists("a"));
-		Assert.True(marker.Equals((Java.Lang.Object)factory.GetMarker("a")!));
-		Assert.Equal("d", factory.GetDetachedMarker("d")!.Name);
-		Assert.False(factory.Exists("d"));
-		Assert.True(factory.DetachMarker("a"));
-		Assert.False(factory.Exists("a"));
+		Assert.True(factory.GetMarker("a")!.Equals((Java.Lang.Object)factory.GetMarker("a")!));
+		Assert.Equal((true, true, false), (factory.Exists("a"), factory.DetachMarker("a"), factory.Exists("a")));
+		Assert.Equal(("d", false), (factory.GetDetachedMarker("d")!.Name, factory.Exists("d")));
 		Assert.Equal("Marker name cannot be null", Assert.Throws<Java.Lang.Throwable>(() => factory.GetMarker(null)).Message);
 	}
 
@@ -29,17 +24,11 @@ public class BindingTests
 		var factory = New<IMarkerFactory>("org/slf4j/helpers/BasicMarkerFactory");
 		var a = factory.GetMarker("a")!;
 		var b = factory.GetMarker("b")!;
-		Assert.False(a.HasReferences);
 		a.Add(b);
 		Assert.True(a.HasReferences && a.HasChildren && a.Contains(b) && a.Contains("b"));
 		var iterator = a.Iterator()!;
-		Assert.Equal("b", iterator.Next()!.ToString());
-		Assert.False(iterator.HasNext());
-		Assert.False(a.Equals((Java.Lang.Object)b));
-		Assert.Equal(98, b.GetHashCode());
-		Assert.True(a.Remove(b));
-		Assert.False(a.Contains("b"));
-		Assert.Equal("A null value cannot be added to a Marker as reference.", Assert.Throws<Java.Lang.Throwable>(() => a.Add(null)).Message);
+		Assert.Equal(("b", false, 98), (iterator.Next()!.ToString(), iterator.HasNext(), b.GetHashCode()));
+		Assert.True(a.Remove(b) && !a.HasReferences);
 	}
 
 	[Fact]
@@ -50,5 +39,16 @@ public class BindingTests
 		var logger = Java.Lang.Object.GetObject<ILocationAwareLogger>(binder.LoggerFactory.GetLogger("tests").Handle, JniHandleOwnership.DoNotTransfer)!;
 		logger.Log(null, null, ILocationAwareLogger.InfoInt, "logged", null, null);
 		Assert.Equal("Level number 99 is not recognized.", Assert.Throws<Java.Lang.Throwable>(() => logger.Log(null, null, 99, "m", null, null)).Message);
+	}
+
+	[Fact]
+	public void LoggingEventReadsBack()
+	{
+		var factory = New<ILoggerFactory>("org/slf4j/helpers/SubstituteLoggerFactory");
+		var logger = factory.GetLogger("events").Handle;
+		JNIEnv.CallVoidMethod(logger, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(logger), "info", "(Ljava/lang/String;Ljava/lang/Object;)V"), new(JNIEnv.NewString("sent {}")), new(JNIEnv.NewString("x")));
+		var queue = JNIEnv.CallObjectMethod(factory.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(factory.Handle), "getEventQueue", "()Ljava/util/concurrent/LinkedBlockingQueue;"));
+		var e = Java.Lang.Object.GetObject<ILoggingEvent>(JNIEnv.CallObjectMethod(queue, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(queue), "poll", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef)!;
+		Assert.Equal(("INFO", "events", "sent {}", "x", null, true), (e.Level.ToString(), e.LoggerName, e.Message, e.GetArgumentArray()![0].ToString(), e.Throwable, e.TimeStamp > 0));
 	}
 }

@@ -51,4 +51,19 @@ namespace Org.Slf4j.Event
 		global::Java.Lang.Object?[]? GetArgumentArray();
 
 	}
+
+	[global::Android.Runtime.Register("org/slf4j/event/LoggingEvent", DoNotGenerateAcw = true)]
+	internal partial class ILoggingEventInvoker : global::Java.Lang.Object, ILoggingEvent
+	{
+		public ILoggingEventInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+		IntPtr Get(string name, string type) => JNIEnv.CallObjectMethod(Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(Handle), name, "()" + type));
+		public Level Level => GetObject<Level>(Get("getLevel", "Lorg/slf4j/event/Level;"), JniHandleOwnership.TransferLocalRef)!;
+		public string? LoggerName => JNIEnv.GetString(Get("getLoggerName", "Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef);
+		public IMarker? Marker => GetObject<IMarker>(Get("getMarker", "Lorg/slf4j/Marker;"), JniHandleOwnership.TransferLocalRef);
+		public string? Message => JNIEnv.GetString(Get("getMessage", "Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef);
+		public string? ThreadName => JNIEnv.GetString(Get("getThreadName", "Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef);
+		public global::Java.Lang.Throwable? Throwable => GetObject<global::Java.Lang.Throwable>(Get("getThrowable", "Ljava/lang/Throwable;"), JniHandleOwnership.TransferLocalRef);
+		public long TimeStamp => JNIEnv.CallLongMethod(Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(Handle), "getTimeStamp", "()J"));
+		public global::Java.Lang.Object?[]? GetArgumentArray() => JNIEnv.GetArray<global::Java.Lang.Object>(Get("getArgumentArray", "[Ljava/lang/Object;"));
+	}
 }
