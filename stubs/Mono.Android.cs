@@ -131,8 +131,10 @@ namespace Java.Lang
 
 		public static T? GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 		{
+			if (handle == 0)
+				return null;
 			var type = typeof(T).IsInterface ? typeof(T).Assembly.GetType(typeof(T).GetCustomAttribute<RegisterAttribute>()!.Connector!)! : typeof(T);
-			return handle == 0 ? null : (T)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [handle, transfer], null)!;
+			return (T)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [handle, transfer], null)!;
 		}
 
 		public override string? ToString() => JNIEnv.CallString(Handle, "toString");
